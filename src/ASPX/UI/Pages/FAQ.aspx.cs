@@ -1,4 +1,4 @@
-#region " Using Namaspace"
+#region " Using Namespace"
 
 using System;
 using System.Data;
@@ -43,7 +43,7 @@ public partial class UI_Pages_FAQ : BasePage
     private void ShowFaq()
     {
         DataTable DtFaq = ObjComm.GetFAQ();
-        if ((DtFaq.Rows.Count > 0))
+        if (DtFaq.Rows.Count > 0)
         {
             //set the data source 
             rptFaq.DataSource = DtFaq;
